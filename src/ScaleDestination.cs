@@ -1,0 +1,11 @@
+namespace ImageScale
+{
+    public enum ScaleDestination
+    {
+        SaveAs,
+        Clipboard,
+        Overwrite,
+        Folder,
+        Ftp
+    }
+}

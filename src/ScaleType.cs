@@ -1,0 +1,8 @@
+namespace ImageScale
+{
+    public enum ScaleType
+    {
+        Percentage,
+        Absolute
+    }
+}
