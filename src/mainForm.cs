@@ -44,6 +44,24 @@ namespace ImageScale {
             overwriteRadio.CheckedChanged += (sender, e) => _formData.ScaleDestination = ScaleDestination.Overwrite;
             folderRadio.CheckedChanged += (sender, e) => _formData.ScaleDestination = ScaleDestination.Folder;
             ftpRadio.CheckedChanged += (sender, e) => _formData.ScaleDestination = ScaleDestination.Ftp;
+
+            // Mono's BindingSource does not follow the data's change events, so they are handed on
+            // here: to the mode handler, the FTP address box and the selected image's labels.
+            _formData.ScaleTypeChanged += formDataBindingSource_CurrentItemChanged;
+            _formData.ScaleDestinationChanged += formDataBindingSource_CurrentItemChanged;
+            _formData.FtpSiteChanged += (sender, e) => ftpUrl.DataBindings["Text"].ReadValue();
+            _formData.Images.ForEach(HandOnImageEvents);
+            imagesBindingSource.ListChanged += (sender, e) => {
+                if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
+                    HandOnImageEvents((ImageInfo)imagesBindingSource[e.NewIndex]);
+            };
+        }
+
+        private void HandOnImageEvents(ImageInfo ii) {
+            ii.DestSizeChanged += (sender, e) => {
+                if (sender == imagesBindingSource.Current)
+                    imagesBindingSource.ResetBindings(false);
+            };
         }
 
         private void exitButton_Click(object sender, EventArgs e) {

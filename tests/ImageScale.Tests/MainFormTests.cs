@@ -87,5 +87,27 @@ namespace ImageScale.Tests {
             gui.Do(() => typeof(Form).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(gui.Window, new object[] { Keys.Escape })).Run(Jpeg());
         }
+    
+        [Fact]
+        public void ChoosingAModeEnablesItsControls() {
+            Gui gui = new Gui();
+            gui.Choose("absoluteRadio").Do(() => {
+                Assert.True(Gui.Find<Control>(gui.Window, "widthValue").Enabled);
+                Assert.True(Gui.Find<Control>(gui.Window, "heightValue").Enabled);
+                Assert.False(Gui.Find<Control>(gui.Window, "percentageValue").Enabled);
+            }).Choose("folderRadio").Do(() => {
+                Assert.True(Gui.Find<Control>(gui.Window, "folderTextBox").Enabled);
+                Assert.True(Gui.Find<Control>(gui.Window, "folderButton").Enabled);
+            }).Click("exitButton").Run(Jpeg());
+        }
+
+        [Fact]
+        public void TheSelectedImagesFiguresFollowThePercentage() {
+            Gui gui = new Gui();
+            gui.Do(() => Gui.Find<NumericUpDown>(gui.Window, "percentageValue").Value = 25).Do(() => {
+                Assert.Equal("100 x 75 px", Text(gui, "destSizeLabel"));
+                Assert.Equal("a[100x75].jpg", Text(gui, "saveAsLabel"));
+            }).Click("exitButton").Run(Jpeg());
+        }
     }
 }
