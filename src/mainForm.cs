@@ -240,7 +240,7 @@ namespace ImageScale {
 
                 FolderScaleMessage dlg = new FolderScaleMessage();
                 if (dlg.ShowDialog() == DialogResult.OK && dlg.OpenFolder)
-                    Process.Start("explorer.exe", folderTextBox.Text);
+                    Process.Start("explorer.exe", System.IO.Path.GetDirectoryName(_formData.Images[0].ImagePath));
 
                 exitButton_Click(null, null);
             }

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Xunit;
 
 namespace ImageScale.Tests {
-    public class MainFormTests {
+    public partial class MainFormTests {
         readonly string _folder = Gui.NewFolder();
 
         string Jpeg(string name = "a.jpg") {
