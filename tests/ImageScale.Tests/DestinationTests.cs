@@ -19,6 +19,16 @@ namespace ImageScale.Tests {
             return log;
         }
 
+        /// <summary>
+        /// The stand-in runs on its own after the program has started it, so its listing is
+        /// waited for.
+        /// </summary>
+        static void AssertListed(string log, string file) {
+            for (int tries = 0; tries < 100 && !(File.Exists(log) && File.ReadAllText(log).Contains(file)); tries++)
+                System.Threading.Thread.Sleep(100);
+            Assert.Contains(file, File.ReadAllText(log));
+        }
+
         static void AssertImage(string path, int width, int height, ImageFormat format) {
             using (Image image = Image.FromFile(path)) {
                 Assert.Equal(new Size(width, height), image.Size);
@@ -50,7 +60,7 @@ namespace ImageScale.Tests {
                 .Run(a, b);
             AssertImage(a, 200, 150, ImageFormat.Jpeg);
             AssertImage(b, 60, 100, ImageFormat.Png);
-            Assert.Contains("b.png", File.ReadAllText(log));
+            AssertListed(log, "b.png");
         }
 
         [Fact]
@@ -66,7 +76,7 @@ namespace ImageScale.Tests {
                 .Run(Jpeg(), Png());
             AssertImage(Path.Combine(target, "a.jpg"), 200, 150, ImageFormat.Jpeg);
             AssertImage(Path.Combine(target, "b.png"), 60, 100, ImageFormat.Png);
-            Assert.Contains("b.png", File.ReadAllText(log));
+            AssertListed(log, "b.png");
         }
     }
 }
