@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text.RegularExpressions;
@@ -58,24 +59,24 @@ namespace ImageScale {
                 request.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
                 request.Credentials = new NetworkCredential(FtpUser, FtpPassword);
 
-                foldersListBox.Items.Clear();
+                List<string> folders = new List<string>();
                 using (WebResponse response = request.GetResponse())
                 using (StreamReader reader = new StreamReader(response.GetResponseStream())) {
                     string line;
                     while ((line = reader.ReadLine()) != null) {
                         Match m = FolderLine.Match(line);
                         if (m.Success && m.Groups["name"].Value != "." && m.Groups["name"].Value != "..")
-                            foldersListBox.Items.Add(m.Groups["name"].Value);
+                            folders.Add(m.Groups["name"].Value);
                     }
                 }
+                foldersListBox.Items.Clear();
+                foldersListBox.Items.AddRange(folders.ToArray());
                 _ftpUrl = addressTextBox.Text = url;
             }
-            catch (WebException ex) {
-                FtpWebResponse response = ex.Response as FtpWebResponse;
+            catch (Exception ex) {
+                // The server's own reply, such as its refusal of a wrong password, says most.
+                FtpWebResponse response = (ex as WebException)?.Response as FtpWebResponse;
                 MessageBox.Show(this, response != null ? response.StatusDescription : ex.Message, Resources.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-            catch (UriFormatException ex) {
-                MessageBox.Show(this, ex.Message, Resources.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

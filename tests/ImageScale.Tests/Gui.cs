@@ -106,18 +106,24 @@ namespace ImageScale.Tests {
             return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
+        /// <summary>
+        /// The dialog opened last, which is the one in front.
+        /// </summary>
+        static Form TopDialog() {
+            return Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is mainForm));
+        }
+
         static Button DialogButton(string text) {
-            return Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is mainForm))
-                .SelectMany(All).OfType<Button>()
-                .FirstOrDefault(b => b.Visible && b.Text.Replace("&", "") == text);
+            Form dialog = TopDialog();
+            return dialog == null ? null : All(dialog).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text.Replace("&", "") == text);
         }
 
         /// <summary>
-        /// Text shown in the open dialogs other than the main window, such as a message box's.
+        /// The caption and control texts of the dialog in front; empty when there is none.
         /// </summary>
         public static string DialogText() {
-            return string.Join("\n", Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is mainForm))
-                .Select(f => f.Text + "\n" + string.Join("\n", All(f).Select(c => c.Text))));
+            Form dialog = TopDialog();
+            return dialog == null ? "" : dialog.Text + "\n" + string.Join("\n", All(dialog).Select(c => c.Text));
         }
 
         public static string NewFolder() {
