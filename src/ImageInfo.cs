@@ -103,10 +103,10 @@ namespace ImageScale
                 {
                     case ScaleType.Percentage:
                         // Integer arithmetic truncates: at 50%, a 1001 x 667 picture gives 500 x
-                        // 333.
+                        // 333. Each side keeps at least one pixel, as in ScaleClass.
                         return String.Format("{0} x {1} px",
-                            Picture.Width * _owner.PercentageScale/100,
-                            Picture.Height * _owner.PercentageScale/100);
+                            Math.Max(1, Picture.Width * _owner.PercentageScale/100),
+                            Math.Max(1, Picture.Height * _owner.PercentageScale/100));
                     case ScaleType.Absolute:
                         return String.Format("{0} x {1} px",
                             _owner.AbsoluteWidth,
@@ -157,8 +157,8 @@ namespace ImageScale
                 {
                     case ScaleType.Percentage:
                         sizeSpec = string.Format("{0}x{1}", 
-                            Picture.Width * _owner.PercentageScale / 100,
-                            Picture.Height * _owner.PercentageScale / 100);
+                            Math.Max(1, Picture.Width * _owner.PercentageScale / 100),
+                            Math.Max(1, Picture.Height * _owner.PercentageScale / 100));
                         break;
                     case ScaleType.Absolute:
                         sizeSpec = string.Format("{0}x{1}", 

@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
@@ -81,8 +82,7 @@ namespace ImageScale
         #region public methods
 
         /// <summary>
-        /// Loads the file with Image.FromFile; the loaded image is not disposed here, so the file
-        /// stays open.
+        /// Loads the file with Image.FromFile and disposes it once the copy is drawn.
         /// </summary>
         public Bitmap Scale(string imagePath)
         {
@@ -96,15 +96,16 @@ namespace ImageScale
             if (_scaleType == ScaleType.Percentage)
             {
                 PercentageFactor = _percentageValue / 100d;
-                // Truncates toward zero: a 3-pixel side at 10% becomes 0, and a zero size makes
-                // the Bitmap constructor throw.
-                _widthValue = (int)(srcImage.Width * PercentageFactor);
-                _heightValue = (int)(srcImage.Height * PercentageFactor);
+                // Truncates toward zero but keeps at least one pixel, as the Bitmap constructor
+                // throws on a zero size.
+                _widthValue = Math.Max(1, (int)(srcImage.Width * PercentageFactor));
+                _heightValue = Math.Max(1, (int)(srcImage.Height * PercentageFactor));
             }
 
             // Keeps the source pixel format and DPI so that the copy matches the original apart
-            // from its size.
-            newImage = new Bitmap(_widthValue, _heightValue, srcImage.PixelFormat);
+            // from its size; a palette format is drawn in 32bpp ARGB, as Graphics cannot draw on it.
+            newImage = new Bitmap(_widthValue, _heightValue,
+                (srcImage.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format32bppArgb : srcImage.PixelFormat);
             newImage.SetResolution(srcImage.HorizontalResolution, srcImage.VerticalResolution);
             offScreenDC = Graphics.FromImage(newImage);
             offScreenDC.InterpolationMode = InterpolationMode.Default;
@@ -113,6 +114,7 @@ namespace ImageScale
                     new Rectangle(0, 0, srcImage.Width, srcImage.Height),
                     GraphicsUnit.Pixel);
             offScreenDC.Dispose();
+            srcImage.Dispose();
 
             return newImage;
         }
@@ -130,11 +132,12 @@ namespace ImageScale
             if (_scaleType == ScaleType.Percentage)
             {
                 PercentageFactor = _percentageValue / 100d;
-                _widthValue = (int)(srcImage.Width * PercentageFactor);
-                _heightValue = (int)(srcImage.Height * PercentageFactor);
+                _widthValue = Math.Max(1, (int)(srcImage.Width * PercentageFactor));
+                _heightValue = Math.Max(1, (int)(srcImage.Height * PercentageFactor));
             }
 
-            newImage = new Bitmap(_widthValue, _heightValue, srcImage.PixelFormat);
+            newImage = new Bitmap(_widthValue, _heightValue,
+                (srcImage.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format32bppArgb : srcImage.PixelFormat);
             newImage.SetResolution(srcImage.HorizontalResolution, srcImage.VerticalResolution);
             offScreenDC = Graphics.FromImage(newImage);
             offScreenDC.InterpolationMode = InterpolationMode.Default;
@@ -161,6 +164,7 @@ namespace ImageScale
             // RawFormat carries the original file's format, so a JPEG source is estimated as JPEG
             // with default encoder settings.
             scaledImage.Save(imageStream, srcImage.RawFormat);
+            scaledImage.Dispose();
 
             return imageStream.Length;
         }
@@ -173,6 +177,7 @@ namespace ImageScale
             MemoryStream imageStream = new MemoryStream();
 
             scaledImage.Save(imageStream, srcImage.RawFormat);
+            scaledImage.Dispose();
 
             return imageStream.Length;
         }

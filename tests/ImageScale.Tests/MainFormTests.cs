@@ -70,13 +70,17 @@ namespace ImageScale.Tests {
         [Fact]
         public void SaveAsWritesScaledCopiesBesideTheOriginalsAndCloses() {
             Gui gui = new Gui();
-            gui.Click("scaleButton").Answer("OK").Run(Jpeg(), Png());
+            // A GIF is a palette picture, which no Graphics can draw on.
+            gui.Click("scaleButton").Answer("OK").Run(Jpeg(), Png(), Gui.NewImage(_folder, "c.gif", 40, 60, ImageFormat.Gif));
             using (Image a = Image.FromFile(Path.Combine(_folder, "a[200x150].jpg")))
-            using (Image b = Image.FromFile(Path.Combine(_folder, "b[60x100].png"))) {
+            using (Image b = Image.FromFile(Path.Combine(_folder, "b[60x100].png")))
+            using (Image c = Image.FromFile(Path.Combine(_folder, "c[20x30].gif"))) {
                 Assert.Equal(new Size(200, 150), a.Size);
                 Assert.Equal(ImageFormat.Jpeg, a.RawFormat);
                 Assert.Equal(new Size(60, 100), b.Size);
                 Assert.Equal(ImageFormat.Png, b.RawFormat);
+                Assert.Equal(new Size(20, 30), c.Size);
+                Assert.Equal(ImageFormat.Gif, c.RawFormat);
             }
         }
 
