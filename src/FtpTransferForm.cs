@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Windows.Forms;
@@ -28,7 +29,8 @@ namespace ImageScale {
                     fileLabel.Refresh();
 
                     MemoryStream image = new MemoryStream();
-                    _scaler.Scale(ii.Picture).Save(image, ii.Picture.RawFormat);
+                    using (Bitmap bmp = _scaler.Scale(ii.Picture))
+                        bmp.Save(image, ii.Picture.RawFormat);
 
                     FtpWebRequest request = (FtpWebRequest)WebRequest.Create(new Uri(new Uri(_formData.FtpSite), Uri.EscapeDataString(filename)));
                     request.Method = WebRequestMethods.Ftp.UploadFile;

@@ -182,6 +182,7 @@ namespace ImageScale {
                     string filepath = System.IO.Path.Combine(path, ii.SaveAsFileName);
                     // Saving with RawFormat keeps each picture in its source format.
                     bmp.Save(filepath, ii.Picture.RawFormat);
+                    bmp.Dispose();
                 }
 
                 MessageBox.Show(Resources.PROMPT_CLIPBOARD, Resources.MSG_COMPLETE, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -219,6 +220,7 @@ namespace ImageScale {
                     // folder is replaced.
                     string filepath = System.IO.Path.Combine(folderTextBox.Text, filename);
                     bmp.Save(filepath, ii.Picture.RawFormat);
+                    bmp.Dispose();
                 }
                 FolderScaleMessage dlg = new FolderScaleMessage();
                 if (dlg.ShowDialog() == DialogResult.OK && dlg.OpenFolder)
@@ -236,6 +238,7 @@ namespace ImageScale {
                 foreach(ImageInfo ii in _formData.Images) {
                     System.Drawing.Bitmap bmp = sc.Scale(ii.Picture);
                     bmp.Save(ii.ImagePath, ii.Picture.RawFormat);
+                    bmp.Dispose();
                 }
 
                 FolderScaleMessage dlg = new FolderScaleMessage();
@@ -250,10 +253,11 @@ namespace ImageScale {
         }
 
         private void ScaleToFtp(ScaleClass sc) {
-            FtpTransferForm ftp = new FtpTransferForm(_formData, sc);
-            // The program closes only if the FTP transfer dialog returns OK.
-            if(ftp.ShowDialog() == DialogResult.OK)
-                exitButton_Click(null, null);
+            using (FtpTransferForm ftp = new FtpTransferForm(_formData, sc)) {
+                // The program closes only if the FTP transfer dialog returns OK.
+                if(ftp.ShowDialog() == DialogResult.OK)
+                    exitButton_Click(null, null);
+            }
         }
 
         private void getFtpFolderButton_Click(object sender, EventArgs e) {
