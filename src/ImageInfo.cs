@@ -203,20 +203,16 @@ namespace ImageScale
             int thumbWidth = 313;
             int thumbHeight = 211;
 
-            Image thumb;
-
             if (original.Height > original.Width)
             {
                 // Portrait images keep the 211 height and narrow the width to match; for example,
                 // 600 x 900 gives 211 * 0.667 = 140 wide.
-                float aspectRatio = (float)original.Width / (float)original.Height;
+                float aspectRatio = (float)original.Width / original.Height;
                 thumbWidth = (int)(thumbHeight * aspectRatio);
             }
 
             ScaleClass scaler = new ScaleClass(thumbWidth, thumbHeight);
-            thumb = scaler.Scale(original);
-
-            return thumb;
+            return scaler.Scale(original);
         }
 
         #endregion private methods
