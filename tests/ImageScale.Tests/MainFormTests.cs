@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Drawing.Imaging;
@@ -72,16 +71,9 @@ namespace ImageScale.Tests {
             Gui gui = new Gui();
             // A GIF is a palette picture, which no Graphics can draw on.
             gui.Click("scaleButton").Answer("OK").Run(Jpeg(), Png(), Gui.NewImage(_folder, "c.gif", 40, 60, ImageFormat.Gif));
-            using (Image a = Image.FromFile(Path.Combine(_folder, "a[200x150].jpg")))
-            using (Image b = Image.FromFile(Path.Combine(_folder, "b[60x100].png")))
-            using (Image c = Image.FromFile(Path.Combine(_folder, "c[20x30].gif"))) {
-                Assert.Equal(new Size(200, 150), a.Size);
-                Assert.Equal(ImageFormat.Jpeg, a.RawFormat);
-                Assert.Equal(new Size(60, 100), b.Size);
-                Assert.Equal(ImageFormat.Png, b.RawFormat);
-                Assert.Equal(new Size(20, 30), c.Size);
-                Assert.Equal(ImageFormat.Gif, c.RawFormat);
-            }
+            AssertImage(Path.Combine(_folder, "a[200x150].jpg"), 200, 150, ImageFormat.Jpeg);
+            AssertImage(Path.Combine(_folder, "b[60x100].png"), 60, 100, ImageFormat.Png);
+            AssertImage(Path.Combine(_folder, "c[20x30].gif"), 20, 30, ImageFormat.Gif);
         }
 
         [Fact]
